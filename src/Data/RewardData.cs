@@ -107,29 +107,29 @@ namespace Sup.Data
         /// </summary>
         public override string ToString()
         {
-            string nameDis;
+            string displayName;
             switch (Type)
             {
                 case Currency.Coins:
-                    nameDis = "Coins";
+                    displayName = "Coins";
                     break;
                 case Currency.Gems:
-                    nameDis = "Gems";
+                    displayName = "Gems";
                     break;
                 case Currency.Energy:
-                    nameDis = "Energy";
+                    displayName = "Energy";
                     break;
                 case Currency.FakeDollar:
-                    nameDis = "Dollar";
+                    displayName = "Dollar";
                     break;
                 case Currency.DataReference:
                     // The label is RefID itself. A null RefID leaves the text ending in "x ".
-                    nameDis = RefID;
+                    displayName = RefID;
                     break;
                 default:
                     return "Unhandled type display";
             }
-            return $"[{QuantityMin}, {QuantityMax}] x {nameDis}";
+            return $"[{QuantityMin}, {QuantityMax}] x {displayName}";
         }
     }
 }
