@@ -62,8 +62,7 @@ namespace Sup.Data
                         // Years count as 365 days and months as 30: Year 1, Month 2, Day 3 gives
                         // 428 days.
                         int basedays = Year * 365 + Month * 30 + Day;
-                        TimeSpan ts = new TimeSpan(basedays, Hour, Minute, Second);
-                        return (DateTime.Now + ts);
+                        return DateTime.Now + new TimeSpan(basedays, Hour, Minute, Second);
                 }
             }catch(Exception e)
             {
