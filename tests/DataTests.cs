@@ -9,7 +9,7 @@ using Sup;
 using Sup.Data;
 using Xunit;
 
-public class DataJobTests
+public class DataTests
 {
     static T RoundTrip<T>(T value)
     {
@@ -320,7 +320,7 @@ public class DataJobTests
         Assert.Equal(label, reward.ToString());
     }
 
-    // The rules the jobs rest on, as the files' comments state them.
+    // The rules the data rests on, as the files' comments state them.
 
     [Fact]
     public void FieldsAbsentFromTheDataLoadAsDefaults()
